@@ -71,10 +71,6 @@ namespace SysaTec.Stubs {
             return s.ToString();
         }
 
-        public static string StronaEtykiety(Etykieta e) {
-            return Strona(e.Linie, e.Kod);
-        }
-
         // A page's content stream: the lines from the top, then the barcode of kod below them.
         public static string Strona(string[] linie, string kod) {
             StringBuilder s = new StringBuilder("BT /F1 11 Tf 40 800 Td 16 TL\n");

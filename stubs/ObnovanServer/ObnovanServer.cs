@@ -202,7 +202,7 @@ namespace SysaTec.Stubs {
                     return Druk.Zpl(this.Etykiety(c), int.Parse(dpi));
                 }
                 case "wydrukEtykietaPdf":
-                    return Druk.Pdf(this.Etykiety(c).Select(Druk.StronaEtykiety));
+                    return Druk.Pdf(this.Etykiety(c).Select(e => Druk.Strona(e.Linie, e.Kod)));
                 case "wydrukEtykietaPng":
                     return Druk.Png(this.Etykiety(this.Znajdz(Tekst(c, "numer"))));
                 case "wydrukListPdf":
