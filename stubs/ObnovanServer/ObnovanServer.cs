@@ -140,16 +140,16 @@ namespace SysaTec.Stubs {
                 }
                 w.WriteEndElement();
             }
-            else if (wynik is Array && !(wynik is byte[])) {
-                foreach (object o in (Array)wynik) {
-                    this.Serializer(o.GetType(), "result").Serialize(w, o);
-                }
-            }
             else if (wynik is byte[]) {
                 w.WriteStartElement("result", Tns);
                 byte[] dane = (byte[])wynik;
                 w.WriteBase64(dane, 0, dane.Length);
                 w.WriteEndElement();
+            }
+            else if (wynik is Array) {
+                foreach (object o in (Array)wynik) {
+                    this.Serializer(o.GetType(), "result").Serialize(w, o);
+                }
             }
             else if (wynik is string) {
                 w.WriteElementString("result", Tns, (string)wynik);
